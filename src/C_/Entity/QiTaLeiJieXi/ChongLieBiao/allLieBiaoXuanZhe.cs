@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace Entity.QiTaLeiJieXi.ChongLieBiao
+{
+    public class allLieBiaoXuanZhe
+    {
+        List<lieBiaoXuanZhe> li = new List<lieBiaoXuanZhe>();
+
+        /// <summary>
+        ///     get or set class lieBiaoXuanZhe list
+        /// </summary>
+        public List<Entity.QiTaLeiJieXi.ChongLieBiao.lieBiaoXuanZhe> lieBiaoXuanZhe
+        {
+            get { return li; }
+            set { li = value; }
+        }
+    }
+}

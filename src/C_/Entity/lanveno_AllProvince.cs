@@ -1,0 +1,26 @@
+namespace Entity
+{
+    public class lanveno_AllProvince
+    {
+        int iuppId;//province ID
+        string struppProvince; //name of the province
+
+        /// <summary>
+        ///     get or set province Id
+        /// </summary>
+        public int uppId
+        {
+            get { return iuppId; }
+            set { iuppId = value; }
+        }
+
+        /// <summary>
+        ///     get or set province name
+        /// </summary>
+        public string uppProvince
+        {
+            get { return struppProvince; }
+            set { struppProvince = value; }
+        }
+    }
+}

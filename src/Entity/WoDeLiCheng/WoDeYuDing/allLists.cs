@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+namespace Entity.WoDeLiCheng.WoDeYuDing
+{
+    public class allLists
+    {
+        private int icount;
+
+        public int count
+        {
+            get { return icount; }
+            set { icount = value; }
+        }
+        private int icountpage;
+
+        public int countpage
+        {
+            get { return icountpage; }
+            set { icountpage = value; }
+        }
+        private int ipageno;
+
+        public int pageno
+        {
+            get { return ipageno; }
+            set { ipageno = value; }
+        }
+
+        private List<lists> s = new List<lists>();
+
+        public List<lists> lists
+        {
+            get { return s; }
+            set { s = value; }
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+
+namespace Entity.ZhouBianXinXi
+{
+    public class all_groutListAll
+    {
+        private int iocas_ids;
+
+        public int ocas_ids
+        {
+            get { return iocas_ids; }
+            set { iocas_ids = value; }
+        }
+
+        private double douu_lat;
+
+        public double u_lat
+        {
+            get { return douu_lat; }
+            set { douu_lat = value; }
+        }
+
+        private double douu_lot;
+
+        public double u_lot
+        {
+            get { return douu_lot; }
+            set { douu_lot = value; }
+        }
+
+        private int iudnamic_id;
+
+        public int udnamic_id
+        {
+            get { return iudnamic_id; }
+            set { iudnamic_id = value; }
+        }
+
+        private List<subscriberCatagoryList> lista = new List<subscriberCatagoryList>();
+
+        public List<subscriberCatagoryList> subscriberCatagoryList
+        {
+            get { return lista; }
+            set { lista = value; }
+        }
+
+        private List<categoryList> listb = new List<categoryList>();
+
+        public List<categoryList> categoryList
+        {
+            get { return listb; }
+            set { listb = value; }
+        }
+
+        private List<businessList> listc = new List<businessList>();
+
+        public List<businessList> businessList
+        {
+            get { return listc; }
+            set { listc = value; }
+        }
+
+        private List<allLocation> listd = new List<allLocation>();
+
+        public List<allLocation> allLocation
+        {
+            get { return listd; }
+            set { listd = value; }
+        }
+
+        private List<stb> str = new List<stb>();
+
+        public List<stb> stb
+        {
+            get { return str; }
+            set { str = value; }
+        }
+    }
+}

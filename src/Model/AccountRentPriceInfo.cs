@@ -1,0 +1,29 @@
+using System;
+using System.Data;
+
+namespace Model
+{
+    [Serializable]
+    public class AccountRentPriceInfo
+    {
+        private Guid _guid;
+        private Guid _accountguid;
+
+        public AccountRentPriceInfo(DataRow dr)
+        {
+            ColumnReader.Fill(this, typeof(AccountRentPriceInfo), dr);
+        }
+
+        public Guid Guid
+        {
+            get { return _guid; }
+            set { _guid = value; }
+        }
+
+        public Guid AccountGuid
+        {
+            get { return _accountguid; }
+            set { _accountguid = value; }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Model
+{
+    [Serializable]
+    public class SaleOrderProduct
+    {
+    }
+}

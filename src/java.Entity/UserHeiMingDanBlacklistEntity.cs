@@ -92,7 +92,7 @@ namespace Entity
             set { listUhmdb = value; }
         }
     }
-    public class allQianFriend
+    public partial class allQianFriend
     {
         private int iutrCategory;
 

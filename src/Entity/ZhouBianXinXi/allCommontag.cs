@@ -1,6 +1,6 @@
 namespace Entity.ZhouBianXinXi
 {
-    public class allCommontag
+    public partial class allCommontag
     {
         private string strustatistic_category;
 

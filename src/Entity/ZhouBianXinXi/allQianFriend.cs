@@ -1,6 +1,6 @@
 namespace Entity
 {
-    public class allQianFriend
+    public partial class allQianFriend
     {
         private int iuflId;
 

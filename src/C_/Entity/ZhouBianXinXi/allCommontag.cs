@@ -1,7 +1,7 @@
 namespace Entity.ZhouBianXinXi
 {
     // type of food
-    public class allCommontag
+    public partial class allCommontag
     {
         int iuctId;//type of food Id
         string structName;//type of name of the food

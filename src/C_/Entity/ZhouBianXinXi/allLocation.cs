@@ -1,6 +1,6 @@
 namespace Entity.ZhouBianXinXi
 {
-    public class allLocation
+    public partial class allLocation
     {
         int iuflId;
         double douuflLatitude;

@@ -63,7 +63,7 @@ namespace Entity
             this.account = account;
             this.orderloglist = orderloglist;
             this.Code = orderinfo.Code;
-            this.a_OrderType = orderinfo.OrderType;
+            this.OrderType = orderinfo.OrderType;
         }
     }
 }

@@ -69,7 +69,7 @@ namespace Entity.Extend
                     continue;
                 string tempcode = "";
                 if (code != "")
-                    tempcode = list[i].Code.Replace(code, "");
+                    tempcode = list[i].Code.Substring(code.Length);
                 else
                     tempcode = list[i].Code;
                 if (tempcode != "" && tempcode.Length <= 3)

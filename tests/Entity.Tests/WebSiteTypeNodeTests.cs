@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using Entity.Extend;
+using Model;
+using Xunit;
+
+namespace Entity.Tests
+{
+    public class WebSiteTypeNodeTests
+    {
+        [Fact]
+        public void FillNestsSiteTypesByCode()
+        {
+            List<WebSiteManage> types = new List<WebSiteManage>();
+            foreach (string code in new[] { "2", "1,1", "1", "1,1,1" })
+            {
+                WebSiteManage type = new WebSiteManage();
+                type.SiteManageCode = code;
+                type.SiteManageName = "type " + code;
+                types.Add(type);
+            }
+
+            IList<WebSiteTypeNode> tree = WebSiteTypeNode.Fill("", types);
+
+            Assert.Equal(new[] { "1", "2" }, new List<WebSiteTypeNode>(tree).ConvertAll(t => t.SiteManageCode));
+            WebSiteTypeNode leaf = tree[0].Children[0].Children[0];
+            Assert.Equal("type 1,1,1", leaf.SiteManageName);
+            Assert.Same(tree[0], leaf.Parent.Parent);
+            Assert.Null(tree[1].Children);
+            Assert.Null(WebSiteTypeNode.Fill("", null));
+        }
+    }
+}

@@ -28,5 +28,23 @@ namespace Entity.Tests
             Assert.Null(tree[1].Children);
             Assert.Null(WebSiteTypeNode.Fill("", null));
         }
+
+        [Fact]
+        public void CodeThatStartsWithASiblingCodeStaysItsSibling()
+        {
+            List<WebSiteManage> types = new List<WebSiteManage>();
+            foreach (string code in new[] { "10,1", "1", "10", "1,1" })
+            {
+                WebSiteManage type = new WebSiteManage();
+                type.SiteManageCode = code;
+                types.Add(type);
+            }
+
+            IList<WebSiteTypeNode> tree = WebSiteTypeNode.Fill("", types);
+
+            Assert.Equal(new[] { "1", "10" }, new List<WebSiteTypeNode>(tree).ConvertAll(t => t.SiteManageCode));
+            Assert.Equal("1,1", Assert.Single(tree[0].Children).SiteManageCode);
+            Assert.Equal("10,1", Assert.Single(tree[1].Children).SiteManageCode);
+        }
     }
 }

@@ -57,9 +57,9 @@ namespace Entity.Extend
         {
             for (int i = 0; i < list.Count; i++)
             {
-                if (code!="" && list[i].SiteManageCode.IndexOf(code)!=0)
+                if (code!="" && (list[i].SiteManageCode + ",").IndexOf(code + ",")!=0)
                 {
-                    //如果传入的基类code不为空且被检索到的类code不以基类code开头，直接跳过
+                    //如果传入的基类code不为空且被检索到的类code不以“基类code,”开头（也不等于基类code），直接跳过
                 }
                 else
                 {

@@ -39,5 +39,17 @@ namespace Entity.Tests
             DeptNode.GetAllDeptNodes(tree, ref all);
             Assert.Equal(new[] { "1", "1,1", "1,2", "1,2,1", "2" }, new List<DeptNode>(all).ConvertAll(d => d.DeptCode));
         }
+
+        [Fact]
+        public void CodeThatStartsWithASiblingCodeStaysItsSibling()
+        {
+            List<DeptInfo> depts = new List<DeptInfo> { Dept("10,1"), Dept("1"), Dept("10"), Dept("1,1") };
+
+            IList<DeptNode> tree = DeptNode.Fill("", depts);
+
+            Assert.Equal(new[] { "1", "10" }, new List<DeptNode>(tree).ConvertAll(d => d.DeptCode));
+            Assert.Equal("1,1", Assert.Single(tree[0].Children).DeptCode);
+            Assert.Equal("10,1", Assert.Single(tree[1].Children).DeptCode);
+        }
     }
 }

@@ -55,6 +55,18 @@ namespace Entity.Tests
         }
 
         [Fact]
+        public void CodeThatStartsWithASiblingCodeStaysItsSibling()
+        {
+            List<GameServerInfo> servers = new List<GameServerInfo> { Server("10,1", "Kazzak", "k"), Server("1", "US", "us"), Server("10", "EU", "eu"), Server("1,1", "Illidan", "i") };
+
+            IList<GameServerNode> tree = GameServerNode.Fill("", servers);
+
+            Assert.Equal(new[] { "1", "10" }, new[] { tree[0].Code, tree[1].Code });
+            Assert.Equal("1,1", Assert.Single(tree[0].Children).Code);
+            Assert.Equal("10,1", Assert.Single(tree[1].Children).Code);
+        }
+
+        [Fact]
         public void EmptyOrNullListGivesNull()
         {
             Assert.Null(GameServerNode.Fill("", null));

@@ -91,7 +91,7 @@ namespace Entity.Extend
             for (int i = 0; i < list.Count; i++)
             {
                 //判断字符串中是否含有对应的父节点的code
-                if (code != string.Empty && list[i].Code.IndexOf(code) != 0)
+                if (code != string.Empty && (list[i].Code + ",").IndexOf(code + ",") != 0)
                     continue;
                 //当前节点的字符串
                 string thiscodestr = string.Empty;

@@ -7,19 +7,23 @@ namespace Entity.Tests
 {
     public class WebSiteTypeNodeTests
     {
-        [Fact]
-        public void FillNestsSiteTypesByCode()
+        private static List<WebSiteManage> Types(params string[] codes)
         {
             List<WebSiteManage> types = new List<WebSiteManage>();
-            foreach (string code in new[] { "2", "1,1", "1", "1,1,1" })
+            foreach (string code in codes)
             {
                 WebSiteManage type = new WebSiteManage();
                 type.SiteManageCode = code;
                 type.SiteManageName = "type " + code;
                 types.Add(type);
             }
+            return types;
+        }
 
-            IList<WebSiteTypeNode> tree = WebSiteTypeNode.Fill("", types);
+        [Fact]
+        public void FillNestsSiteTypesByCode()
+        {
+            IList<WebSiteTypeNode> tree = WebSiteTypeNode.Fill("", Types("2", "1,1", "1", "1,1,1"));
 
             Assert.Equal(new[] { "1", "2" }, new List<WebSiteTypeNode>(tree).ConvertAll(t => t.SiteManageCode));
             WebSiteTypeNode leaf = tree[0].Children[0].Children[0];
@@ -32,15 +36,7 @@ namespace Entity.Tests
         [Fact]
         public void CodeThatStartsWithASiblingCodeStaysItsSibling()
         {
-            List<WebSiteManage> types = new List<WebSiteManage>();
-            foreach (string code in new[] { "10,1", "1", "10", "1,1" })
-            {
-                WebSiteManage type = new WebSiteManage();
-                type.SiteManageCode = code;
-                types.Add(type);
-            }
-
-            IList<WebSiteTypeNode> tree = WebSiteTypeNode.Fill("", types);
+            IList<WebSiteTypeNode> tree = WebSiteTypeNode.Fill("", Types("10,1", "1", "10", "1,1"));
 
             Assert.Equal(new[] { "1", "10" }, new List<WebSiteTypeNode>(tree).ConvertAll(t => t.SiteManageCode));
             Assert.Equal("1,1", Assert.Single(tree[0].Children).SiteManageCode);

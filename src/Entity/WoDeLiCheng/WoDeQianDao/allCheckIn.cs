@@ -1,23 +1,32 @@
-namespace Entity
+namespace Entity.WoDeLiCheng.WoDeQianDao
 {
     public class allCheckIn
     {
-        private int iucId;
+        int iucId;//user signed ID
+        double douucLatitude;//signed in the user's latitude
+        double douucLongitude;//user longitude
 
+        /// <summary>
+        ///     get or set user signed ID
+        /// </summary>
         public int ucId
         {
             get { return iucId; }
             set { iucId = value; }
         }
-        private double douucLatitude;
 
+        /// <summary>
+        ///     get or set signed in the user's latitude
+        /// </summary>
         public double ucLatitude
         {
             get { return douucLatitude; }
             set { douucLatitude = value; }
         }
-        private double douucLongitude;
 
+        /// <summary>
+        ///     get or set signed in the user's longitude
+        /// </summary>
         public double ucLongitude
         {
             get { return douucLongitude; }

@@ -131,32 +131,32 @@ namespace Entity.Extend
         }
         #endregion
 
-        #region Private Methoeds
-        private static void DoFind(ref DeptNode findednode, string findcode, Guid findguid, IList<DeptNode> nodeslist)
+        #region Private Methods
+        private static void DoFind(ref DeptNode foundnode, string findcode, Guid findguid, IList<DeptNode> nodeslist)
         {
-            if (findednode != null)
+            if (foundnode != null)
                 return;
-            for (int i = 0; findednode == null && nodeslist != null && i < nodeslist.Count; i++)
+            for (int i = 0; foundnode == null && nodeslist != null && i < nodeslist.Count; i++)
             {
                 if (findguid != Guid.Empty)
                 {
                     if (nodeslist[i].Guid == findguid)
                     {
-                        findednode = nodeslist[i];
+                        foundnode = nodeslist[i];
                         return;
                     }
                     else
-                        DoFind(ref findednode, null, findguid, nodeslist[i].Children);
+                        DoFind(ref foundnode, null, findguid, nodeslist[i].Children);
                 }
                 if (findcode != null)
                 {
                     if (nodeslist[i].DeptCode == findcode)
                     {
-                        findednode = nodeslist[i];
+                        foundnode = nodeslist[i];
                         return;
                     }
                     else
-                        DoFind(ref findednode, findcode, Guid.Empty, nodeslist[i].Children);
+                        DoFind(ref foundnode, findcode, Guid.Empty, nodeslist[i].Children);
                 }
             }
         }

@@ -135,20 +135,20 @@ namespace Entity.Extend
 
         #endregion
 
-        #region Private Methoeds
-        private static void DoFind(ref GameServerNode findednode, string findcode, IList<GameServerNode> nodeslist)
+        #region Private Methods
+        private static void DoFind(ref GameServerNode foundnode, string findcode, IList<GameServerNode> nodeslist)
         {
-            if (findednode != null)
+            if (foundnode != null)
                 return;
-            for (int i = 0; findednode == null && nodeslist != null && i < nodeslist.Count; i++)
+            for (int i = 0; foundnode == null && nodeslist != null && i < nodeslist.Count; i++)
             {
                 if (nodeslist[i].Code == findcode)
                 {
-                    findednode = nodeslist[i];
+                    foundnode = nodeslist[i];
                     return;
                 }
                 else
-                    DoFind(ref findednode, findcode, nodeslist[i].Children);
+                    DoFind(ref foundnode, findcode, nodeslist[i].Children);
             }
         }
         #endregion

@@ -48,15 +48,15 @@ namespace Entity.Extend
         /// </summary>
         public static IList<ModuleNode> Fill(string basecode, IList<ModuleInfo> list)
         {
-            if ((list == null || list.Count <= 0)) return null;
+            if (list == null || list.Count <= 0) return null;
             List<ModuleInfo> templist = new List<ModuleInfo>(list);
-            templist.Sort(new Comparison<ModuleInfo>(DeptComparison));
+            templist.Sort(CodeComparison);
             ModuleNode root = new ModuleNode(null);
             FillList(basecode, ref root, templist);
             return root.Children;
         }
 
-        private static int DeptComparison(ModuleInfo x, ModuleInfo y)
+        private static int CodeComparison(ModuleInfo x, ModuleInfo y)
         {
             return x.Code.CompareTo(y.Code);
         }

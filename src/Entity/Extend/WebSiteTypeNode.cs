@@ -35,7 +35,7 @@ namespace Entity.Extend
 
             //将控制类型列表的副本进行排序
             List<WebSiteManage> marklist = new List<WebSiteManage>(list);
-            marklist.Sort(DeptComparison);
+            marklist.Sort(CodeComparison);
 
             //依次根据basecode查找，确定目录的层级顺序
             WebSiteTypeNode nodemark = new WebSiteTypeNode(null);            
@@ -48,7 +48,7 @@ namespace Entity.Extend
         /// 比较两个节点，编码较小的排在前面。
         /// 比较工具，用于排序菜单
         /// </summary>
-        private static int DeptComparison(WebSiteManage x, WebSiteManage y)
+        private static int CodeComparison(WebSiteManage x, WebSiteManage y)
         {
             return x.SiteManageCode.CompareTo(y.SiteManageCode);
         }

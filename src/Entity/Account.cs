@@ -37,7 +37,7 @@ namespace Entity
         { }
 
         public Account(System.Data.DataRow dr, AccountPropertyValue[] apvalueArray)
-            : this(dr, apvalueArray, (AccountRentPriceInfo[])null)
+            : this(dr, apvalueArray, null)
         { }
 
         public Account(System.Data.IDataReader dr, System.Data.DataTable apvalueTable)
@@ -45,7 +45,7 @@ namespace Entity
         { }
 
         public Account(System.Data.IDataReader dr, AccountPropertyValue[] apvalueArray)
-            : this(dr, apvalueArray, (AccountRentPriceInfo[])null)
+            : this(dr, apvalueArray, null)
         { }
 
         public Account(System.Data.DataRow dr, System.Data.DataTable apvalueTable, System.Data.DataTable rentTable)
@@ -168,10 +168,9 @@ namespace Entity
                 list = new List<AccountPropertyValue>(_Apvalues);
 
             AccountPropertyValue item = null;
-            AccountPropertyValue[] array1 = array;
-            for (int i = 0; i < array1.Length; i++)
+            for (int i = 0; i < array.Length; i++)
             {
-                item = array1[i];
+                item = array[i];
                 if (item == null || item.Guid == Guid.Empty
                     || item.AccountGuid != this.Guid || list.Contains(item))
                 {
@@ -223,10 +222,9 @@ namespace Entity
                 list = new List<AccountRentPriceInfo>(_Rents);
 
             AccountRentPriceInfo item = null;
-            AccountRentPriceInfo[] array1 = array;
-            for (int i = 0; i < array1.Length; i++)
+            for (int i = 0; i < array.Length; i++)
             {
-                item = array1[i];
+                item = array[i];
                 if (item == null || item.Guid == Guid.Empty
                     || item.AccountGuid != this.Guid || list.Contains(item))
                 {

@@ -21,10 +21,10 @@ namespace Entity
             set { m_UserWebLogin = value; }
         }
 
-        public User(UserWebLogin m_UserWebLogin, UserWebInfo m_UserWebInfo)
+        public User(UserWebLogin userweblogin, UserWebInfo userwebinfo)
         {
-            this.m_UserWebLogin = m_UserWebLogin;
-            this.m_UserWebInfo = m_UserWebInfo;           
+            this.m_UserWebLogin = userweblogin;
+            this.m_UserWebInfo = userwebinfo;           
         }
     }
 }

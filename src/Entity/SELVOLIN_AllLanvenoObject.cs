@@ -4,54 +4,54 @@ namespace Entity
 {
     public class SELVOLIN_AllLanvenoObject
     {
-        private List<bloodList> alist = new List<bloodList>();
+        private List<bloodList> listBlood = new List<bloodList>();
 
         public List<bloodList> bloodList
         {
-            get { return alist; }
-            set { alist = value; }
+            get { return listBlood; }
+            set { listBlood = value; }
         }
-        private List<constellationList> blist = new List<constellationList>();
+        private List<constellationList> listConstellation = new List<constellationList>();
 
         public List<constellationList> constellationList
         {
-            get { return blist; }
-            set { blist = value; }
+            get { return listConstellation; }
+            set { listConstellation = value; }
         }
-        private List<educationList> clist = new List<educationList>();
+        private List<educationList> listEducation = new List<educationList>();
 
         public List<educationList> educationList
         {
-            get { return clist; }
-            set { clist = value; }
+            get { return listEducation; }
+            set { listEducation = value; }
         }
-        private List<incomeList> dlist = new List<incomeList>();
+        private List<incomeList> listIncome = new List<incomeList>();
 
         public List<incomeList> incomeList
         {
-            get { return dlist; }
-            set { dlist = value; }
+            get { return listIncome; }
+            set { listIncome = value; }
         }
-        private List<industryList> elist = new List<industryList>();
+        private List<industryList> listIndustry = new List<industryList>();
 
         public List<industryList> industryList
         {
-            get { return elist; }
-            set { elist = value; }
+            get { return listIndustry; }
+            set { listIndustry = value; }
         }
-        private List<locationList> flist = new List<locationList>();
+        private List<locationList> listLocation = new List<locationList>();
 
         public List<locationList> locationList
         {
-            get { return flist; }
-            set { flist = value; }
+            get { return listLocation; }
+            set { listLocation = value; }
         }
-        private List<positionList> glist = new List<positionList>();
+        private List<positionList> listPosition = new List<positionList>();
 
         public List<positionList> positionList
         {
-            get { return glist; }
-            set { glist = value; }
+            get { return listPosition; }
+            set { listPosition = value; }
         }
         private int iflag;
 
@@ -158,19 +158,19 @@ namespace Entity
             get { return strunickname; }
             set { strunickname = value; }
         }
-        private userPrivacyVisibility a = new userPrivacyVisibility();
+        private userPrivacyVisibility privacyVisibility = new userPrivacyVisibility();
 
         public userPrivacyVisibility userPrivacyVisibility
         {
-            get { return a; }
-            set { a = value; }
+            get { return privacyVisibility; }
+            set { privacyVisibility = value; }
         }
-        private userProfile b = new userProfile();
+        private userProfile profile = new userProfile();
 
         public userProfile userProfile
         {
-            get { return b; }
-            set { b = value; }
+            get { return profile; }
+            set { profile = value; }
         }
         private string strbirthDate;
 

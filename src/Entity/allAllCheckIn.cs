@@ -11,12 +11,12 @@ namespace Entity
             get { return icountscan; }
             set { icountscan = value; }
         }
-        private List<allCheckIn> listChendin = new List<allCheckIn>();
+        private List<allCheckIn> listCheckIn = new List<allCheckIn>();
 
         public List<allCheckIn> allCheckIn
         {
-            get { return listChendin; }
-            set { listChendin = value; }
+            get { return listCheckIn; }
+            set { listCheckIn = value; }
         }
     }
 }

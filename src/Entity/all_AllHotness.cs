@@ -4,16 +4,16 @@ namespace Entity
 {
     public class all_AllHotness
     {
-        double icorrelation;
-        List<allHotness> liatah = new List<allHotness>();
+        double doucorrelation;
+        List<allHotness> listHotness = new List<allHotness>();
 
         /// <summary>
         ///     get or set correlation
         /// </summary>
         public double correlation
         {
-            get { return icorrelation; }
-            set { icorrelation = value; }
+            get { return doucorrelation; }
+            set { doucorrelation = value; }
         }
 
         /// <summary>
@@ -21,8 +21,8 @@ namespace Entity
         /// </summary>
         public List<allHotness> allHotness
         {
-            get { return liatah; }
-            set { liatah = value; }
+            get { return listHotness; }
+            set { listHotness = value; }
         }
     }
 }

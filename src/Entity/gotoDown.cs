@@ -51,12 +51,12 @@ namespace Entity
           get { return douobject_lot; }
           set { douobject_lot = value; }
       }
-      private string iobject_tel;
+      private string strobject_tel;
 
       public string object_tel
       {
-          get { return iobject_tel; }
-          set { iobject_tel = value; }
+          get { return strobject_tel; }
+          set { strobject_tel = value; }
       }
       private string strobjectpath;
 

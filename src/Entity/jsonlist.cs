@@ -2,12 +2,12 @@ namespace Entity
 {
     public class jsonlist
     {
-        private string iuflId;
+        private string struflId;
 
         public string uflId
         {
-            get { return iuflId; }
-            set { iuflId = value; }
+            get { return struflId; }
+            set { struflId = value; }
         }
         private double duflLatitude;
 

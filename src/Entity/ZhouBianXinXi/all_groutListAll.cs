@@ -36,44 +36,44 @@ namespace Entity.ZhouBianXinXi
             set { iudnamic_id = value; }
         }
 
-        private List<subscriberCatagoryList> lista = new List<subscriberCatagoryList>();
+        private List<subscriberCatagoryList> listSubscriberCatagory = new List<subscriberCatagoryList>();
 
         public List<subscriberCatagoryList> subscriberCatagoryList
         {
-            get { return lista; }
-            set { lista = value; }
+            get { return listSubscriberCatagory; }
+            set { listSubscriberCatagory = value; }
         }
 
-        private List<categoryList> listb = new List<categoryList>();
+        private List<categoryList> listCategory = new List<categoryList>();
 
         public List<categoryList> categoryList
         {
-            get { return listb; }
-            set { listb = value; }
+            get { return listCategory; }
+            set { listCategory = value; }
         }
 
-        private List<businessList> listc = new List<businessList>();
+        private List<businessList> listBusiness = new List<businessList>();
 
         public List<businessList> businessList
         {
-            get { return listc; }
-            set { listc = value; }
+            get { return listBusiness; }
+            set { listBusiness = value; }
         }
 
-        private List<allLocation> listd = new List<allLocation>();
+        private List<allLocation> listLocation = new List<allLocation>();
 
         public List<allLocation> allLocation
         {
-            get { return listd; }
-            set { listd = value; }
+            get { return listLocation; }
+            set { listLocation = value; }
         }
 
-        private List<stb> str = new List<stb>();
+        private List<stb> listStb = new List<stb>();
 
         public List<stb> stb
         {
-            get { return str; }
-            set { str = value; }
+            get { return listStb; }
+            set { listStb = value; }
         }
     }
 }

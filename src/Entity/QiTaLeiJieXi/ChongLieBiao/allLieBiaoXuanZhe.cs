@@ -4,15 +4,15 @@ namespace Entity.QiTaLeiJieXi.ChongLieBiao
 {
     public class allLieBiaoXuanZhe
     {
-        List<lieBiaoXuanZhe> li = new List<lieBiaoXuanZhe>();
+        List<lieBiaoXuanZhe> listLieBiao = new List<lieBiaoXuanZhe>();
 
         /// <summary>
         ///     get or set class lieBiaoXuanZhe list
         /// </summary>
         public List<Entity.QiTaLeiJieXi.ChongLieBiao.lieBiaoXuanZhe> lieBiaoXuanZhe
         {
-            get { return li; }
-            set { li = value; }
+            get { return listLieBiao; }
+            set { listLieBiao = value; }
         }
     }
 }

@@ -26,12 +26,12 @@ namespace Entity.WoDeLiCheng.WoDeYuDing
             set { ipageno = value; }
         }
 
-        private List<lists> s = new List<lists>();
+        private List<lists> listLists = new List<lists>();
 
         public List<lists> lists
         {
-            get { return s; }
-            set { s = value; }
+            get { return listLists; }
+            set { listLists = value; }
         }
     }
 }

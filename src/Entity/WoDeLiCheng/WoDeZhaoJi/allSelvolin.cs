@@ -26,12 +26,12 @@ namespace Entity.WoDeLiCheng.WoDeZhaoJi
             set { ipageno = value; }
         }
 
-        private List<all> a = new List<all>();
+        private List<all> listAll = new List<all>();
 
         public List<all> all
         {
-            get { return a; }
-            set { a = value; }
+            get { return listAll; }
+            set { listAll = value; }
         }
     }
 }

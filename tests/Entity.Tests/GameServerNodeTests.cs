@@ -44,6 +44,18 @@ namespace Entity.Tests
         }
 
         [Fact]
+        public void LeavesUnderALaterSiblingAreSortedWhenTheFirstNodeIsALeaf()
+        {
+            List<GameServerInfo> servers = Servers();
+            servers.Add(Server("0", "Asia", "as"));
+
+            IList<GameServerNode> tree = GameServerNode.Fill("", servers);
+
+            GameServerNode west = tree[1].Children[0];
+            Assert.Equal(new[] { "1,1,2", "1,1,1" }, new[] { west.Children[0].Code, west.Children[1].Code });
+        }
+
+        [Fact]
         public void BaseCodeKeepsOnlyItsBranch()
         {
             IList<GameServerNode> tree = GameServerNode.Fill("1", Servers());

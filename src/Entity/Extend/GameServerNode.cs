@@ -70,16 +70,13 @@ namespace Entity.Extend
         {
             if (childrens == null || childrens.Count <= 0) return;
             List<GameServerNode> children = (List<GameServerNode>)childrens;
-            if (children[0].Children != null)
+            for (int i = 0; i < children.Count; i++)
             {
-                for (int i = 0; i < children.Count; i++)
-                {
-                    if (children[i].Children != null)
-                        ServerNameSort(ref children[i].children);
-                }
-                return;
+                if (children[i].Children != null)
+                    ServerNameSort(ref children[i].children);
             }
-            children.Sort(NameComparison);
+            if (children[0].Children == null)
+                children.Sort(NameComparison);
         }
         private static int CodeComparison(GameServerInfo x, GameServerInfo y)
         {

@@ -73,7 +73,7 @@ namespace Entity
             usacitys[0] = (new Contry.City("Hefei"));
             usacitys[0] = (new Contry.City("Hefei"));
 
-            Contry.Contrys[0] = (new Contry("USA", usacitys));
+            Contry.Contrys[1] = (new Contry("USA", usacitys));
 
         }
 
